@@ -1,0 +1,10 @@
+namespace SPM.Web.Areas.Admin.Models
+{
+    /// <summary>
+    /// Edit project model
+    /// </summary>
+    public class EditProjectModel:AddProjectModel
+    {
+        
+    }
+}
