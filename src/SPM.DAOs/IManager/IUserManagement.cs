@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+using SPM.Entities;
+
+namespace SPM.DAOs.IManager
+{
+    /// <summary>
+    /// The data work on the users.
+    /// </summary>
+    public interface IUserManagement
+    {
+        /// <summary>
+        /// All the users.
+        /// </summary>
+        List<USER> GetAllUsers();
+
+        /// <summary>
+        /// One row by its id, or null.
+        /// </summary>
+        USER GetUserById(int id);
+
+        /// <summary>
+        /// Inserts the row and answers its new id.
+        /// </summary>
+        int AddUser(USER item);
+
+        /// <summary>
+        /// Stores every column of the row.
+        /// </summary>
+        void UpdateUser(USER item);
+
+        /// <summary>
+        /// Deletes the row.
+        /// </summary>
+        void DeleteUser(int id);
+
+        /// <summary>
+        /// The user with this e-mail, or null.
+        /// </summary>
+        USER GetUserByEmail(string email);
+    }
+}

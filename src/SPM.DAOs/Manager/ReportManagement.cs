@@ -1,0 +1,47 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using LinqToDB;
+using SPM.DAOs.IManager;
+using SPM.Entities;
+
+namespace SPM.DAOs.Manager
+{
+    /// <summary>
+    /// IReportManagement over the data context.
+    /// </summary>
+    public class ReportManagement : IReportManagement
+    {
+        private readonly SPMDataClassDataContext ctx;
+
+        public ReportManagement(SPMDataClassDataContext ctx)
+        {
+            this.ctx = ctx;
+        }
+
+        public List<REPORT> GetAllReports()
+        {
+            return ctx.REPORTs.OrderBy(x => x.REPORT_ID).ToList();
+        }
+
+        public REPORT GetReportById(int id)
+        {
+            return ctx.REPORTs.FirstOrDefault(x => x.REPORT_ID == id);
+        }
+
+        public int AddReport(REPORT item)
+        {
+            return ctx.InsertWithInt32Identity(item);
+        }
+
+        public void UpdateReport(REPORT item)
+        {
+            ctx.Update(item);
+        }
+
+        public void DeleteReport(int id)
+        {
+            ctx.REPORTs.Where(x => x.REPORT_ID == id).Delete();
+        }
+    }
+}

@@ -1,0 +1,52 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using LinqToDB;
+using SPM.DAOs.IManager;
+using SPM.Entities;
+
+namespace SPM.DAOs.Manager
+{
+    /// <summary>
+    /// IUserManagement over the data context.
+    /// </summary>
+    public class UserManagement : IUserManagement
+    {
+        private readonly SPMDataClassDataContext ctx;
+
+        public UserManagement(SPMDataClassDataContext ctx)
+        {
+            this.ctx = ctx;
+        }
+
+        public List<USER> GetAllUsers()
+        {
+            return ctx.USERs.OrderBy(x => x.USER_ID).ToList();
+        }
+
+        public USER GetUserById(int id)
+        {
+            return ctx.USERs.FirstOrDefault(x => x.USER_ID == id);
+        }
+
+        public int AddUser(USER item)
+        {
+            return ctx.InsertWithInt32Identity(item);
+        }
+
+        public void UpdateUser(USER item)
+        {
+            ctx.Update(item);
+        }
+
+        public void DeleteUser(int id)
+        {
+            ctx.USERs.Where(x => x.USER_ID == id).Delete();
+        }
+
+        public USER GetUserByEmail(string email)
+        {
+            return ctx.USERs.LoadWith(u => u.ROLE).FirstOrDefault(u => u.EMAIL == email);
+        }
+    }
+}

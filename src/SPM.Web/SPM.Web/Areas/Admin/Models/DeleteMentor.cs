@@ -1,0 +1,15 @@
+using System;
+using System.Collections.Generic;
+using System.Web.Mvc;
+using SPM.Entities;
+
+namespace SPM.Web.Areas.Admin.Models
+{
+    /// <summary>
+    /// DeleteMentor model
+    /// </summary>
+    public class DeleteMentor
+    {
+        public int pid { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+using System.Web.Mvc;
+using SPM.Entities;
+
+namespace SPM.Web.Areas.Manager.Models
+{
+    /// <summary>
+    /// DeadlineDetailModel model
+    /// </summary>
+    public class DeadlineDetailModel
+    {
+        public DeadlineModels deadline { get; set; }
+        public MilestoneModel milestone { get; set; }
+        public List<MilestoneModel> listMilestone { get; set; }
+    }
+}
