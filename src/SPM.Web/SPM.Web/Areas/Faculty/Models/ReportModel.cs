@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
 using System.Web.Mvc;
 using SPM.Entities;
 
@@ -25,10 +26,20 @@ namespace SPM.Web.Areas.Faculty.Models
         public string teamName { get; set; }
         public string projectType { get; set; }
         public string teamMembers { get; set; }
+        [Required(ErrorMessage = "Choose a project.")]
+        [Display(Name = "Project")]
         public int projectID { get; set; }
         public DateTime? time { get; set; }
+        [Required(ErrorMessage = "Enter a title.")]
+        [StringLength(255, ErrorMessage = "The title is at most 255 characters.")]
+        [Display(Name = "Title")]
         public string title { get; set; }
+        [Required(ErrorMessage = "Write the contents.")]
+        [DataType(DataType.MultilineText)]
+        [Display(Name = "Contents")]
         public string contents { get; set; }
+        [Required(ErrorMessage = "Choose a progress level.")]
+        [Display(Name = "Progress")]
         public int progressID { get; set; }
         public string progress { get; set; }
     }
