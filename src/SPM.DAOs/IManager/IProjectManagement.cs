@@ -33,5 +33,41 @@ namespace SPM.DAOs.IManager
         /// Deletes the row.
         /// </summary>
         void DeleteProject(int id);
+    
+
+        // Issue 9: the Admin's and the Manager's oversight of projects.
+
+        /// <summary>
+        /// The projects with their status, type and leader, newest first: of that PUBLISH_STATUS
+        /// (1 published, 0 not) and of that department (the deadline's) when given; name, status
+        /// name and a student's name (the leader's or a team member's) containing the texts when
+        /// they are not blank.
+        /// </summary>
+        List<PROJECT> SearchProjects(int? publishStatus, int? departmentId, string projectName, string statusName, string studentName);
+
+        /// <summary>
+        /// One project with its status, type, deadline, leader and team members, or null.
+        /// </summary>
+        PROJECT GetProjectWithDetails(int id);
+
+        /// <summary>
+        /// Sets the project's PUBLISH_STATUS (1 published, 0 not).
+        /// </summary>
+        void SetPublishStatus(int id, int publishStatus);
+
+        /// <summary>
+        /// Deletes the project with its team, mentors, comment permissions, comments and reports.
+        /// </summary>
+        void DeleteProjectWithRelations(int id);
+
+        /// <summary>
+        /// The project's comments with their authors, oldest first.
+        /// </summary>
+        List<COMMENT> GetCommentsByProject(int projectId);
+
+        /// <summary>
+        /// Inserts the comment and answers its new id.
+        /// </summary>
+        int AddComment(COMMENT item);
     }
 }

@@ -33,5 +33,21 @@ namespace SPM.DAOs.IManager
         /// Deletes the row.
         /// </summary>
         void DeleteReport(int id);
+    
+
+        // Issue 9: the reports that the Admin and the Manager read.
+
+        /// <summary>
+        /// The reports written by users of that role, newest first, with their author, progress and
+        /// project (its status and type); only the projects of that department (the deadline's)
+        /// when it is given.
+        /// </summary>
+        List<REPORT> GetReportsByAuthorRole(int roleId, int? departmentId);
+
+        /// <summary>
+        /// One report with its author, progress and project (its status, type, deadline and team
+        /// members), or null.
+        /// </summary>
+        REPORT GetReportWithDetails(int id);
     }
 }

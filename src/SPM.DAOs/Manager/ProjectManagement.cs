@@ -43,5 +43,77 @@ namespace SPM.DAOs.Manager
         {
             ctx.PROJECTs.Where(x => x.PROJECT_ID == id).Delete();
         }
+    
+
+        // Issue 9: the Admin's and the Manager's oversight of projects.
+
+        public List<PROJECT> SearchProjects(int? publishStatus, int? departmentId, string projectName, string statusName, string studentName)
+        {
+            IQueryable<PROJECT> query = ctx.PROJECTs.LoadWith(p => p.STATUS).LoadWith(p => p.PROJECT_TYPE).LoadWith(p => p.USER);
+            if (publishStatus.HasValue)
+            {
+                query = query.Where(p => p.PUBLISH_STATUS == publishStatus.Value);
+            }
+            if (departmentId.HasValue)
+            {
+                query = query.Where(p => p.DEADLINE.DEPARTMENT_ID == departmentId.Value);
+            }
+            if (!string.IsNullOrWhiteSpace(projectName))
+            {
+                string text = projectName.Trim();
+                query = query.Where(p => p.PROJECT_NAME.Contains(text));
+            }
+            if (!string.IsNullOrWhiteSpace(statusName))
+            {
+                string text = statusName.Trim();
+                query = query.Where(p => p.STATUS.STATUS_NAME.Contains(text));
+            }
+            if (!string.IsNullOrWhiteSpace(studentName))
+            {
+                string text = studentName.Trim();
+                query = query.Where(p => p.USER.FULLNAME.Contains(text) || p.TEAM_ROLEs.Any(t => t.USER.FULLNAME.Contains(text)));
+            }
+            return query.OrderByDescending(p => p.PROJECT_ID).ToList();
+        }
+
+        public PROJECT GetProjectWithDetails(int id)
+        {
+            return ctx.PROJECTs
+                .LoadWith(p => p.STATUS)
+                .LoadWith(p => p.PROJECT_TYPE)
+                .LoadWith(p => p.DEADLINE)
+                .LoadWith(p => p.USER)
+                .LoadWith(p => p.TEAM_ROLEs).ThenLoad(t => t.USER)
+                .FirstOrDefault(p => p.PROJECT_ID == id);
+        }
+
+        public void SetPublishStatus(int id, int publishStatus)
+        {
+            ctx.PROJECTs.Where(p => p.PROJECT_ID == id).Set(p => p.PUBLISH_STATUS, publishStatus).Update();
+        }
+
+        public void DeleteProjectWithRelations(int id)
+        {
+            using (var transaction = ctx.BeginTransaction())
+            {
+                ctx.TEAM_ROLEs.Where(x => x.PROJECT_ID == id).Delete();
+                ctx.MENTORs.Where(x => x.PROJECT_ID == id).Delete();
+                ctx.PERMISSION_COMMENTs.Where(x => x.PROJECT_ID == id).Delete();
+                ctx.COMMENTs.Where(x => x.PROJECT_ID == id).Delete();
+                ctx.REPORTs.Where(x => x.PROJECT_ID == id).Delete();
+                ctx.PROJECTs.Where(x => x.PROJECT_ID == id).Delete();
+                transaction.CommitTransaction();
+            }
+        }
+
+        public List<COMMENT> GetCommentsByProject(int projectId)
+        {
+            return ctx.COMMENTs.LoadWith(c => c.USER).Where(c => c.PROJECT_ID == projectId).OrderBy(c => c.COMMENT_TIME).ThenBy(c => c.COMMENT_ID).ToList();
+        }
+
+        public int AddComment(COMMENT item)
+        {
+            return ctx.InsertWithInt32Identity(item);
+        }
     }
 }

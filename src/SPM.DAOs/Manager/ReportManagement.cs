@@ -43,5 +43,35 @@ namespace SPM.DAOs.Manager
         {
             ctx.REPORTs.Where(x => x.REPORT_ID == id).Delete();
         }
+    
+
+        // Issue 9: the reports that the Admin and the Manager read.
+
+        public List<REPORT> GetReportsByAuthorRole(int roleId, int? departmentId)
+        {
+            IQueryable<REPORT> query = ctx.REPORTs
+                .LoadWith(r => r.USER)
+                .LoadWith(r => r.PROGRESS)
+                .LoadWith(r => r.PROJECT.STATUS)
+                .LoadWith(r => r.PROJECT.PROJECT_TYPE)
+                .Where(r => r.USER.ROLE_ID == roleId);
+            if (departmentId.HasValue)
+            {
+                query = query.Where(r => r.PROJECT.DEADLINE.DEPARTMENT_ID == departmentId.Value);
+            }
+            return query.OrderByDescending(r => r.REPORT_TIME).ThenByDescending(r => r.REPORT_ID).ToList();
+        }
+
+        public REPORT GetReportWithDetails(int id)
+        {
+            return ctx.REPORTs
+                .LoadWith(r => r.USER)
+                .LoadWith(r => r.PROGRESS)
+                .LoadWith(r => r.PROJECT.STATUS)
+                .LoadWith(r => r.PROJECT.PROJECT_TYPE)
+                .LoadWith(r => r.PROJECT.DEADLINE)
+                .LoadWith(r => r.PROJECT.TEAM_ROLEs).ThenLoad(t => t.USER)
+                .FirstOrDefault(r => r.REPORT_ID == id);
+        }
     }
 }

@@ -6,7 +6,7 @@ using SPM.Entities;
 namespace SPM.Web.Areas.Admin.Models
 {
     /// <summary>
-    /// CommentViewModel model
+    /// A project's comments page: its details, its comments and the comment form.
     /// </summary>
     public class CommentViewModel
     {

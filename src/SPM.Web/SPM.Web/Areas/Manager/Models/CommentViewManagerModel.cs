@@ -6,7 +6,7 @@ using SPM.Entities;
 namespace SPM.Web.Areas.Manager.Models
 {
     /// <summary>
-    /// CommentViewManagerModel model
+    /// The Manager's comments page of a project (as the Admin's).
     /// </summary>
     public class CommentViewManagerModel : Areas.Admin.Models.CommentViewModel
     {
