@@ -33,5 +33,13 @@ namespace SPM.DAOs.IManager
         /// Deletes the row.
         /// </summary>
         void DeleteReport(int id);
+
+        // Student area (issue 7)
+
+        /// <summary>
+        /// The reports on the projects that the student made or is a team member of, newest
+        /// first, with their project (its status, type and maker), progress level and writer.
+        /// </summary>
+        List<REPORT> GetReportsOfStudent(int userId);
     }
 }

@@ -43,5 +43,51 @@ namespace SPM.DAOs.Manager
         {
             ctx.PROJECTs.Where(x => x.PROJECT_ID == id).Delete();
         }
+
+        // Student area (issue 7)
+
+        public List<PROJECT> GetProjectsOfStudent(int userId)
+        {
+            return ctx.PROJECTs
+                .LoadWith(p => p.STATUS)
+                .LoadWith(p => p.PROJECT_TYPE)
+                .LoadWith(p => p.DEADLINE)
+                .LoadWith(p => p.USER)
+                .LoadWith(p => p.MENTORs).ThenLoad(m => m.USER)
+                .LoadWith(p => p.MENTORs).ThenLoad(m => m.USER1)
+                .Where(p => p.USER_ID == userId || p.TEAM_ROLEs.Any(t => t.USER_ID == userId))
+                .OrderByDescending(p => p.PROJECT_ID)
+                .ToList();
+        }
+
+        public PROJECT GetProjectOfStudent(int projectId, int userId)
+        {
+            return ctx.PROJECTs
+                .LoadWith(p => p.STATUS)
+                .LoadWith(p => p.PROJECT_TYPE)
+                .LoadWith(p => p.USER)
+                .LoadWith(p => p.TEAM_ROLEs).ThenLoad(t => t.USER)
+                .LoadWith(p => p.COMMENTs).ThenLoad(c => c.USER)
+                .FirstOrDefault(p => p.PROJECT_ID == projectId
+                    && (p.USER_ID == userId || p.TEAM_ROLEs.Any(t => t.USER_ID == userId)));
+        }
+
+        public List<PROJECT> GetPublishedProjectsForStudent()
+        {
+            return ctx.PROJECTs
+                .LoadWith(p => p.STATUS)
+                .LoadWith(p => p.PROJECT_TYPE)
+                .LoadWith(p => p.USER)
+                .Where(p => p.PUBLISH_STATUS == 1)
+                .OrderByDescending(p => p.PROJECT_ID)
+                .ToList();
+        }
+
+        public int AddProjectWithLeader(PROJECT item, int leaderId)
+        {
+            int id = ctx.InsertWithInt32Identity(item);
+            ctx.Insert(new TEAM_ROLE { PROJECT_ID = id, USER_ID = leaderId, IS_LEADER = true });
+            return id;
+        }
     }
 }

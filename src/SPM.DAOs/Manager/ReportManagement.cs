@@ -43,5 +43,21 @@ namespace SPM.DAOs.Manager
         {
             ctx.REPORTs.Where(x => x.REPORT_ID == id).Delete();
         }
+
+        // Student area (issue 7)
+
+        public List<REPORT> GetReportsOfStudent(int userId)
+        {
+            return ctx.REPORTs
+                .LoadWith(r => r.PROJECT).ThenLoad(p => p.STATUS)
+                .LoadWith(r => r.PROJECT).ThenLoad(p => p.PROJECT_TYPE)
+                .LoadWith(r => r.PROJECT).ThenLoad(p => p.USER)
+                .LoadWith(r => r.PROGRESS)
+                .LoadWith(r => r.USER)
+                .Where(r => r.PROJECT.USER_ID == userId || r.PROJECT.TEAM_ROLEs.Any(t => t.USER_ID == userId))
+                .OrderByDescending(r => r.REPORT_TIME)
+                .ThenByDescending(r => r.REPORT_ID)
+                .ToList();
+        }
     }
 }

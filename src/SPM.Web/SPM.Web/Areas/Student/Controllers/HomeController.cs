@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Web.Mvc;
 using SPM.DAOs.IManager;
 using SPM.DAOs.Manager;
@@ -25,9 +26,14 @@ namespace SPM.Web.Areas.Student.Controllers
             proManager = new ProjectManagement(ctx);
         }
 
+        /// <summary>
+        /// The student's start page: their projects and the latest reports on them.
+        /// </summary>
         public ActionResult Index()
         {
-            return View();
+            USER me = userManager.GetUserByEmail(User.Identity.Name);
+            ViewBag.Reports = new ReportManagement(ctx).GetReportsOfStudent(me.USER_ID).Take(5).ToList();
+            return View(proManager.GetProjectsOfStudent(me.USER_ID));
         }
 
         /// <summary>
