@@ -73,5 +73,21 @@ namespace SPM.DAOs.Manager
                 .LoadWith(r => r.PROJECT.TEAM_ROLEs).ThenLoad(t => t.USER)
                 .FirstOrDefault(r => r.REPORT_ID == id);
         }
+
+        // Student area (issue 7)
+
+        public List<REPORT> GetReportsOfStudent(int userId)
+        {
+            return ctx.REPORTs
+                .LoadWith(r => r.PROJECT).ThenLoad(p => p.STATUS)
+                .LoadWith(r => r.PROJECT).ThenLoad(p => p.PROJECT_TYPE)
+                .LoadWith(r => r.PROJECT).ThenLoad(p => p.USER)
+                .LoadWith(r => r.PROGRESS)
+                .LoadWith(r => r.USER)
+                .Where(r => r.PROJECT.USER_ID == userId || r.PROJECT.TEAM_ROLEs.Any(t => t.USER_ID == userId))
+                .OrderByDescending(r => r.REPORT_TIME)
+                .ThenByDescending(r => r.REPORT_ID)
+                .ToList();
+        }
     }
 }
