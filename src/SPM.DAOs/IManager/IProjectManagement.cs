@@ -33,5 +33,78 @@ namespace SPM.DAOs.IManager
         /// Deletes the row.
         /// </summary>
         void DeleteProject(int id);
+
+        // Teams and comment permissions (issue 10). departmentId: the projects whose
+        // DEADLINE.DEPARTMENT_ID it is; null: every project.
+
+        /// <summary>
+        /// The projects of the department (every project when null), with type and status.
+        /// </summary>
+        List<PROJECT> GetProjectsOfDepartment(int? departmentId);
+
+        /// <summary>
+        /// One project of the department (any project when null), or null.
+        /// </summary>
+        PROJECT GetProjectOfDepartment(int id, int? departmentId);
+
+        /// <summary>
+        /// The memberships of the department's projects, with user, project, type and status.
+        /// </summary>
+        List<TEAM_ROLE> GetTeamRoles(int? departmentId);
+
+        /// <summary>
+        /// The memberships of one project, with their users, the leader first.
+        /// </summary>
+        List<TEAM_ROLE> GetTeamRolesByProject(int projectId);
+
+        /// <summary>
+        /// One membership with its user and project, or null.
+        /// </summary>
+        TEAM_ROLE GetTeamRoleById(int id);
+
+        /// <summary>
+        /// The membership of a student (a student is in one team at most), or null.
+        /// </summary>
+        TEAM_ROLE GetTeamRoleByUser(int userId);
+
+        /// <summary>
+        /// Inserts the membership and answers its new id.
+        /// </summary>
+        int AddTeamRole(TEAM_ROLE item);
+
+        /// <summary>
+        /// Makes this member the one leader of the project's team.
+        /// </summary>
+        void SetTeamLeader(int projectId, int userId);
+
+        /// <summary>
+        /// Moves the student's membership to another project, as a member.
+        /// </summary>
+        void MoveTeamMember(int userId, int projectId);
+
+        /// <summary>
+        /// Deletes the membership.
+        /// </summary>
+        void DeleteTeamRole(int id);
+
+        /// <summary>
+        /// The comment permissions on the department's projects, with user, project, type and status.
+        /// </summary>
+        List<PERMISSION_COMMENT> GetPermissionComments(int? departmentId);
+
+        /// <summary>
+        /// The comment permissions on one project, with their users.
+        /// </summary>
+        List<PERMISSION_COMMENT> GetPermissionCommentsByProject(int projectId);
+
+        /// <summary>
+        /// Inserts the permission and answers its new id.
+        /// </summary>
+        int AddPermissionComment(PERMISSION_COMMENT item);
+
+        /// <summary>
+        /// Withdraws the user's permission to comment on the project.
+        /// </summary>
+        void DeletePermissionComment(int projectId, int userId);
     }
 }

@@ -38,5 +38,17 @@ namespace SPM.DAOs.IManager
         /// The user with this e-mail, or null.
         /// </summary>
         USER GetUserByEmail(string email);
+
+        // Teams and comment permissions (issue 10). departmentId: users of that department; null: all.
+
+        /// <summary>
+        /// The students in no team, but the one of this id.
+        /// </summary>
+        List<USER> GetStudentsNotInTeam(int exceptUserId, int? departmentId);
+
+        /// <summary>
+        /// The faculty members not yet allowed to comment on the project.
+        /// </summary>
+        List<USER> GetFacultyNotPermitted(int projectId, int? departmentId);
     }
 }

@@ -48,5 +48,23 @@ namespace SPM.DAOs.Manager
         {
             return ctx.USERs.LoadWith(u => u.ROLE).FirstOrDefault(u => u.EMAIL == email);
         }
+
+        // Teams and comment permissions (issue 10).
+
+        public List<USER> GetStudentsNotInTeam(int exceptUserId, int? departmentId)
+        {
+            return ctx.USERs.Where(u => u.ROLE_ID == 4 && u.USER_ID != exceptUserId
+                    && (departmentId == null || u.DEPARTMENT_ID == departmentId)
+                    && !ctx.TEAM_ROLEs.Any(t => t.USER_ID == u.USER_ID))
+                .OrderBy(u => u.FULLNAME).ToList();
+        }
+
+        public List<USER> GetFacultyNotPermitted(int projectId, int? departmentId)
+        {
+            return ctx.USERs.Where(u => u.ROLE_ID == 3
+                    && (departmentId == null || u.DEPARTMENT_ID == departmentId)
+                    && !ctx.PERMISSION_COMMENTs.Any(c => c.USER_ID == u.USER_ID && c.PROJECT_ID == projectId))
+                .OrderBy(u => u.FULLNAME).ToList();
+        }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
 using System.Web.Mvc;
 using SPM.Entities;
 
@@ -12,9 +13,14 @@ namespace SPM.Web.Areas.Admin.Models
     {
         public int id { get; set; }
         public int pid { get; set; }
+        [Required(ErrorMessage = "Pick a project")]
+        [Range(1, int.MaxValue, ErrorMessage = "Pick a project")]
+        [Display(Name = "Project")]
         public int projectName { get; set; }
         public int fullName { get; set; }
         public IEnumerable<SelectList> fullNameList { get; set; }
+        [Required(ErrorMessage = "Pick at least one faculty member")]
+        [Display(Name = "Faculty members")]
         public IEnumerable<int> SelectedItemId { get; set; }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
 using System.Web.Mvc;
 using SPM.Entities;
 
@@ -11,10 +12,15 @@ namespace SPM.Web.Areas.Admin.Models
     public class TeamMembersModel
     {
         public int projectID { get; set; }
+        [Display(Name = "Type")]
         public string typeproject { get; set; }
+        [Display(Name = "Project")]
         public string projectName { get; set; }
+        [Display(Name = "Status")]
         public string statusProject { get; set; }
+        [Display(Name = "Members")]
         public string teamMembers { get; set; }
+        [Display(Name = "Leader")]
         public string lead { get; set; }
     }
 }
