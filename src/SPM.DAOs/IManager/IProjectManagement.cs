@@ -33,5 +33,16 @@ namespace SPM.DAOs.IManager
         /// Deletes the row.
         /// </summary>
         void DeleteProject(int id);
+
+        /// <summary>
+        /// Statistics: the projects of the deadline code (null or blank: every code) and of the
+        /// deadline's department (null: every department), with their status and deadline.
+        /// </summary>
+        List<PROJECT> GetProjectsForStatistic(string code, int? departmentId);
+
+        /// <summary>
+        /// Statistics: the deadlines' codes, each once, in order.
+        /// </summary>
+        List<string> GetDeadlineCodes();
     }
 }

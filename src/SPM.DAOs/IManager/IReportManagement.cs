@@ -33,5 +33,22 @@ namespace SPM.DAOs.IManager
         /// Deletes the row.
         /// </summary>
         void DeleteReport(int id);
+
+        /// <summary>
+        /// Statistics: each project's latest report by a user of the role (null: any role), for the
+        /// projects of the deadline code (null or blank: every code) and of the deadline's
+        /// department (null: every department), with its progress.
+        /// </summary>
+        List<REPORT> GetLatestReports(int? roleId, string code, int? departmentId);
+
+        /// <summary>
+        /// Statistics: the reports on the project by users of the role, with the user, newest first.
+        /// </summary>
+        List<REPORT> GetReportsOfProjectByRole(int projectId, int roleId);
+
+        /// <summary>
+        /// Statistics: the user's reports on the project, with their progress, newest first.
+        /// </summary>
+        List<REPORT> GetReportsOfUserOnProject(int userId, int projectId);
     }
 }

@@ -43,5 +43,20 @@ namespace SPM.DAOs.Manager
         {
             ctx.PROJECTs.Where(x => x.PROJECT_ID == id).Delete();
         }
+
+        public List<PROJECT> GetProjectsForStatistic(string code, int? departmentId)
+        {
+            return ctx.PROJECTs.LoadWith(p => p.STATUS).LoadWith(p => p.DEADLINE)
+                .Where(p => string.IsNullOrEmpty(code) || p.DEADLINE.CODE == code)
+                .Where(p => departmentId == null || p.DEADLINE.DEPARTMENT_ID == departmentId)
+                .OrderBy(p => p.PROJECT_ID)
+                .ToList();
+        }
+
+        public List<string> GetDeadlineCodes()
+        {
+            return ctx.DEADLINEs.Where(d => d.CODE != null && d.CODE != "").Select(d => d.CODE).Distinct().ToList()
+                .OrderBy(c => c).ToList();
+        }
     }
 }

@@ -43,5 +43,33 @@ namespace SPM.DAOs.Manager
         {
             ctx.REPORTs.Where(x => x.REPORT_ID == id).Delete();
         }
+
+        public List<REPORT> GetLatestReports(int? roleId, string code, int? departmentId)
+        {
+            return ctx.REPORTs.LoadWith(r => r.PROGRESS)
+                .Where(r => roleId == null || r.USER.ROLE_ID == roleId)
+                .Where(r => string.IsNullOrEmpty(code) || r.PROJECT.DEADLINE.CODE == code)
+                .Where(r => departmentId == null || r.PROJECT.DEADLINE.DEPARTMENT_ID == departmentId)
+                .ToList()
+                .GroupBy(r => r.PROJECT_ID)
+                .Select(g => g.OrderByDescending(r => r.REPORT_TIME).ThenByDescending(r => r.REPORT_ID).First())
+                .ToList();
+        }
+
+        public List<REPORT> GetReportsOfProjectByRole(int projectId, int roleId)
+        {
+            return ctx.REPORTs.LoadWith(r => r.USER)
+                .Where(r => r.PROJECT_ID == projectId && r.USER.ROLE_ID == roleId)
+                .OrderByDescending(r => r.REPORT_TIME).ThenByDescending(r => r.REPORT_ID)
+                .ToList();
+        }
+
+        public List<REPORT> GetReportsOfUserOnProject(int userId, int projectId)
+        {
+            return ctx.REPORTs.LoadWith(r => r.PROGRESS)
+                .Where(r => r.USER_ID == userId && r.PROJECT_ID == projectId)
+                .OrderByDescending(r => r.REPORT_TIME).ThenByDescending(r => r.REPORT_ID)
+                .ToList();
+        }
     }
 }

@@ -6,7 +6,7 @@ using SPM.Entities;
 namespace SPM.Web.Areas.Admin.Models
 {
     /// <summary>
-    /// DeleteMentor model
+    /// The project whose mentors are removed.
     /// </summary>
     public class DeleteMentor
     {

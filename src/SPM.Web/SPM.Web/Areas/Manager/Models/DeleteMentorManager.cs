@@ -6,7 +6,7 @@ using SPM.Entities;
 namespace SPM.Web.Areas.Manager.Models
 {
     /// <summary>
-    /// DeleteMentorManager model
+    /// The project whose mentors the Manager removes.
     /// </summary>
     public class DeleteMentorManager : Areas.Admin.Models.DeleteMentor
     {

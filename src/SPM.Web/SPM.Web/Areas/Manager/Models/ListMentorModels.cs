@@ -6,7 +6,7 @@ using SPM.Entities;
 namespace SPM.Web.Areas.Manager.Models
 {
     /// <summary>
-    /// ListMentorModels model
+    /// A project of the department with its leader and its mentors.
     /// </summary>
     public class ListMentorModels
     {

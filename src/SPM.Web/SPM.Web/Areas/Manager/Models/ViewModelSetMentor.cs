@@ -6,7 +6,7 @@ using SPM.Entities;
 namespace SPM.Web.Areas.Manager.Models
 {
     /// <summary>
-    /// ViewModelSetMentor model
+    /// The mentors page: the list and the form.
     /// </summary>
     public class ViewModelSetMentor
     {
