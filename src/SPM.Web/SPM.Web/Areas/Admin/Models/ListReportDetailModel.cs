@@ -6,7 +6,7 @@ using SPM.Entities;
 namespace SPM.Web.Areas.Admin.Models
 {
     /// <summary>
-    /// ListReportDetailModel model
+    /// One report behind a row of the statistic by progress.
     /// </summary>
     public class ListReportDetailModel
     {
