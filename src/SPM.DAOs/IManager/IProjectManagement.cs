@@ -166,5 +166,16 @@ namespace SPM.DAOs.IManager
         /// Withdraws the user's permission to comment on the project.
         /// </summary>
         void DeletePermissionComment(int projectId, int userId);
+
+        /// <summary>
+        /// Statistics: the projects of the deadline code (null or blank: every code) and of the
+        /// deadline's department (null: every department), with their status and deadline.
+        /// </summary>
+        List<PROJECT> GetProjectsForStatistic(string code, int? departmentId);
+
+        /// <summary>
+        /// Statistics: the deadlines' codes, each once, in order.
+        /// </summary>
+        List<string> GetDeadlineCodes();
     }
 }
