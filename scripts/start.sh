@@ -26,6 +26,7 @@ http {
         listen 127.0.0.1:$PORT;
         root $WEB;
         location /Content/ { }
+        location ~* ^/App_Data/ { return 403; }
         location / {
             fastcgi_pass 127.0.0.1:$FCGI_PORT;
             include /etc/nginx/fastcgi_params;
