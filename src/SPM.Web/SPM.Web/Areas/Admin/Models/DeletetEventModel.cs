@@ -6,9 +6,9 @@ using SPM.Entities;
 namespace SPM.Web.Areas.Admin.Models
 {
     /// <summary>
-    /// DeletetEventModel model
+    /// DeletetEventModel model: the misspelt twin of DeleteEventModel.
     /// </summary>
-    public class DeletetEventModel
+    public class DeletetEventModel : DeleteEventModel
     {
     }
 }
