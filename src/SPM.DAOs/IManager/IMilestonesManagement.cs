@@ -33,5 +33,15 @@ namespace SPM.DAOs.IManager
         /// Deletes the row.
         /// </summary>
         void DeleteMilestone(int id);
+
+        /// <summary>
+        /// The milestones of a deadline, by end time.
+        /// </summary>
+        List<MILESTONE> GetMilestonesByDeadline(int deadlineId);
+
+        /// <summary>
+        /// The first milestone of a deadline that ends on or after the time, or null.
+        /// </summary>
+        MILESTONE GetNextMilestone(int deadlineId, DateTime from);
     }
 }

@@ -43,5 +43,15 @@ namespace SPM.DAOs.Manager
         {
             ctx.MILESTONEs.Where(x => x.MILESTONE_ID == id).Delete();
         }
+
+        public List<MILESTONE> GetMilestonesByDeadline(int deadlineId)
+        {
+            return ctx.MILESTONEs.Where(x => x.DEADLINE_ID == deadlineId).OrderBy(x => x.END_TIME).ThenBy(x => x.MILESTONE_ID).ToList();
+        }
+
+        public MILESTONE GetNextMilestone(int deadlineId, DateTime from)
+        {
+            return ctx.MILESTONEs.Where(x => x.DEADLINE_ID == deadlineId && x.END_TIME >= from).OrderBy(x => x.END_TIME).FirstOrDefault();
+        }
     }
 }

@@ -6,7 +6,7 @@ using SPM.Entities;
 namespace SPM.Web.Areas.Manager.Models
 {
     /// <summary>
-    /// DeadlineDetailModel model
+    /// DeadlineDetailModel model: a deadline with its milestones, and the form of a new milestone.
     /// </summary>
     public class DeadlineDetailModel
     {
