@@ -38,5 +38,21 @@ namespace SPM.DAOs.IManager
         /// The user with this e-mail, or null.
         /// </summary>
         USER GetUserByEmail(string email);
+
+        /// <summary>
+        /// The users whose name and e-mail contain the given texts (blank: any), of the role
+        /// and program when given, with their role, department and program loaded.
+        /// </summary>
+        List<USER> SearchUsers(string name, string email, int? roleId, int? programId);
+
+        /// <summary>
+        /// One user with the role, department and program loaded, or null.
+        /// </summary>
+        USER GetUserDetail(int id);
+
+        /// <summary>
+        /// True when the user still owns, belongs to, mentors, comments on or reports on a project.
+        /// </summary>
+        bool IsUserTiedToProjects(int id);
     }
 }

@@ -48,5 +48,42 @@ namespace SPM.DAOs.Manager
         {
             return ctx.USERs.LoadWith(u => u.ROLE).FirstOrDefault(u => u.EMAIL == email);
         }
+
+        public List<USER> SearchUsers(string name, string email, int? roleId, int? programId)
+        {
+            IQueryable<USER> users = ctx.USERs.LoadWith(u => u.ROLE).LoadWith(u => u.DEPARTMENT).LoadWith(u => u.PROGRAM);
+            if (!string.IsNullOrEmpty(name))
+            {
+                users = users.Where(u => u.FULLNAME.Contains(name));
+            }
+            if (!string.IsNullOrEmpty(email))
+            {
+                users = users.Where(u => u.EMAIL.Contains(email));
+            }
+            if (roleId.HasValue)
+            {
+                users = users.Where(u => u.ROLE_ID == roleId.Value);
+            }
+            if (programId.HasValue)
+            {
+                users = users.Where(u => u.PROGRAM_ID == programId.Value);
+            }
+            return users.OrderBy(u => u.FULLNAME).ToList();
+        }
+
+        public USER GetUserDetail(int id)
+        {
+            return ctx.USERs.LoadWith(u => u.ROLE).LoadWith(u => u.DEPARTMENT).LoadWith(u => u.PROGRAM).FirstOrDefault(u => u.USER_ID == id);
+        }
+
+        public bool IsUserTiedToProjects(int id)
+        {
+            return ctx.PROJECTs.Any(p => p.USER_ID == id)
+                || ctx.TEAM_ROLEs.Any(t => t.USER_ID == id)
+                || ctx.MENTORs.Any(m => m.MENTOR_ONE == id || m.MENTOR_TWO == id)
+                || ctx.PERMISSION_COMMENTs.Any(p => p.USER_ID == id)
+                || ctx.COMMENTs.Any(c => c.USER_ID == id)
+                || ctx.REPORTs.Any(r => r.USER_ID == id);
+        }
     }
 }

@@ -1,12 +1,9 @@
 using System;
-using System.Collections.Generic;
-using System.Web.Mvc;
-using SPM.Entities;
 
 namespace SPM.Web.Areas.Admin.Models
 {
     /// <summary>
-    /// DeleteUserModel model
+    /// The user that the delete page asks to confirm.
     /// </summary>
     public class DeleteUserModel
     {

@@ -6,7 +6,7 @@ using SPM.Entities;
 namespace SPM.Web.Areas.Admin.Models
 {
     /// <summary>
-    /// SelectUserModel model
+    /// One row of the users table.
     /// </summary>
     public class SelectUserModel
     {

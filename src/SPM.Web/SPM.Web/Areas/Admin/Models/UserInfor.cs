@@ -1,12 +1,9 @@
 using System;
-using System.Collections.Generic;
-using System.Web.Mvc;
-using SPM.Entities;
 
 namespace SPM.Web.Areas.Admin.Models
 {
     /// <summary>
-    /// UserInfor model
+    /// A user as read from a row of an imported sheet; role, department and program are ids.
     /// </summary>
     public class UserInfor
     {

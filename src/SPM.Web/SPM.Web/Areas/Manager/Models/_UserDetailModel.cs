@@ -1,12 +1,9 @@
 using System;
-using System.Collections.Generic;
-using System.Web.Mvc;
-using SPM.Entities;
 
 namespace SPM.Web.Areas.Manager.Models
 {
     /// <summary>
-    /// _UserDetailModel model
+    /// One user as the Manager pages show them.
     /// </summary>
     public class _UserDetailModel : Areas.Student.Models.UserDetailModel
     {
