@@ -15,6 +15,7 @@ namespace SPM.Web.Areas.Admin.Models
         [Display(Name = "Full name")]
         public string fullName { get; set; }
 
+        [Required(ErrorMessage = "Enter the birthday.")]
         [DataType(DataType.Date)]
         [Display(Name = "Birthday")]
         public DateTime birthday { get; set; }
