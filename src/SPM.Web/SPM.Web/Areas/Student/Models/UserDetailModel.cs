@@ -1,12 +1,9 @@
 using System;
-using System.Collections.Generic;
-using System.Web.Mvc;
-using SPM.Entities;
 
 namespace SPM.Web.Areas.Student.Models
 {
     /// <summary>
-    /// UserDetailModel model
+    /// One user as the detail and profile pages show them; birthday is DateTime.MinValue when unknown.
     /// </summary>
     public class UserDetailModel
     {
