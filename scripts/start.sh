@@ -20,6 +20,7 @@ pid $RUN/nginx.pid;
 error_log $RUN/nginx-error.log;
 events {}
 http {
+    include /etc/nginx/mime.types;
     access_log off;
     client_max_body_size 20m;
     server {
@@ -37,4 +38,5 @@ http {
 }
 CONF
 nginx -c "$RUN/nginx.conf"
+for i in $(seq 120); do curl -sf -o /dev/null "http://127.0.0.1:$PORT/" && break; sleep 1; done
 echo "SPM serves http://127.0.0.1:$PORT/"
