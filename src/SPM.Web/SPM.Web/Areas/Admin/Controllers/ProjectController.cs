@@ -18,7 +18,7 @@ namespace SPM.Web.Areas.Admin.Controllers
     /// (this file), teams and who may comment (ProjectController.Teams.cs).
     /// </summary>
     [AdminOnly]
-    public partial class ProjectController : BaseController
+    public partial class ProjectController : ProjectTeamsController
     {
         private IUserManagement userManagement;
         private IProjectManagement proManagement;

@@ -18,7 +18,7 @@ namespace SPM.Web.Areas.Manager.Controllers
     /// duplication and reports (this file), teams and who may comment (ProjectController.Teams.cs).
     /// </summary>
     [ManagerOnly]
-    public partial class ProjectController : BaseController
+    public partial class ProjectController : ProjectTeamsController
     {
         private SPMDataClassDataContext ctx;
         private IUserManagement userManagement;
