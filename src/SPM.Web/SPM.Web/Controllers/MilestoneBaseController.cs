@@ -392,6 +392,28 @@ namespace SPM.Web.Controllers
         }
 
         /// <summary>
+        /// The views of both areas are one set in ~/Views/Milestone/.
+        /// </summary>
+        protected override ViewResult View(string viewName, string masterName, object model)
+        {
+            return base.View(SharedView(viewName), masterName, model);
+        }
+
+        protected override PartialViewResult PartialView(string viewName, object model)
+        {
+            return base.PartialView(SharedView(viewName), model);
+        }
+
+        /// <summary>
+        /// The path in ~/Views/Milestone/ of a view named by its name or, when null, by the action.
+        /// </summary>
+        private string SharedView(string viewName)
+        {
+            string name = viewName ?? RouteData.Values["action"] as string;
+            return name == null || name.StartsWith("~") || name.StartsWith("/") ? name : "~/Views/Milestone/" + name + ".cshtml";
+        }
+
+        /// <summary>
         /// The department whose deadlines this user manages; null: every department.
         /// </summary>
         protected abstract int? Department();
