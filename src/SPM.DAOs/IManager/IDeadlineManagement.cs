@@ -10,11 +10,6 @@ namespace SPM.DAOs.IManager
     public interface IDeadlineManagement
     {
         /// <summary>
-        /// All the deadlines.
-        /// </summary>
-        List<DEADLINE> GetAllDeadlines();
-
-        /// <summary>
         /// One row by its id with its department and program, or null.
         /// </summary>
         DEADLINE GetDeadlineById(int id);

@@ -10,11 +10,6 @@ namespace SPM.DAOs.IManager
     public interface IMilestonesManagement
     {
         /// <summary>
-        /// All the milestones.
-        /// </summary>
-        List<MILESTONE> GetAllMilestones();
-
-        /// <summary>
         /// One row by its id, or null.
         /// </summary>
         MILESTONE GetMilestoneById(int id);

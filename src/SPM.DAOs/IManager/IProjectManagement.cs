@@ -29,10 +29,6 @@ namespace SPM.DAOs.IManager
         /// </summary>
         void UpdateProject(PROJECT item);
 
-        /// <summary>
-        /// Deletes the row.
-        /// </summary>
-        void DeleteProject(int id);
     
 
         // Issue 9: the Admin's and the Manager's oversight of projects.

@@ -10,29 +10,10 @@ namespace SPM.DAOs.IManager
     public interface IReportManagement
     {
         /// <summary>
-        /// All the reports.
-        /// </summary>
-        List<REPORT> GetAllReports();
-
-        /// <summary>
-        /// One row by its id, or null.
-        /// </summary>
-        REPORT GetReportById(int id);
-
-        /// <summary>
         /// Inserts the row and answers its new id.
         /// </summary>
         int AddReport(REPORT item);
 
-        /// <summary>
-        /// Stores every column of the row.
-        /// </summary>
-        void UpdateReport(REPORT item);
-
-        /// <summary>
-        /// Deletes the row.
-        /// </summary>
-        void DeleteReport(int id);
     
 
         // Issue 9: the reports that the Admin and the Manager read.

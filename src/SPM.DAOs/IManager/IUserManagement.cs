@@ -10,11 +10,6 @@ namespace SPM.DAOs.IManager
     public interface IUserManagement
     {
         /// <summary>
-        /// All the users.
-        /// </summary>
-        List<USER> GetAllUsers();
-
-        /// <summary>
         /// One row by its id, or null.
         /// </summary>
         USER GetUserById(int id);

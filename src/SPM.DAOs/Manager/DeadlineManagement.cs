@@ -19,11 +19,6 @@ namespace SPM.DAOs.Manager
             this.ctx = ctx;
         }
 
-        public List<DEADLINE> GetAllDeadlines()
-        {
-            return ctx.DEADLINEs.OrderBy(x => x.DEADLINE_ID).ToList();
-        }
-
         public DEADLINE GetDeadlineById(int id)
         {
             return ctx.DEADLINEs.LoadWith(x => x.DEPARTMENT).LoadWith(x => x.PROGRAM).FirstOrDefault(x => x.DEADLINE_ID == id);

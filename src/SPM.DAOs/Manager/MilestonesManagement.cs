@@ -19,11 +19,6 @@ namespace SPM.DAOs.Manager
             this.ctx = ctx;
         }
 
-        public List<MILESTONE> GetAllMilestones()
-        {
-            return ctx.MILESTONEs.OrderBy(x => x.MILESTONE_ID).ToList();
-        }
-
         public MILESTONE GetMilestoneById(int id)
         {
             return ctx.MILESTONEs.FirstOrDefault(x => x.MILESTONE_ID == id);

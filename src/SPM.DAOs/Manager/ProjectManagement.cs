@@ -39,10 +39,6 @@ namespace SPM.DAOs.Manager
             ctx.Update(item);
         }
 
-        public void DeleteProject(int id)
-        {
-            ctx.PROJECTs.Where(x => x.PROJECT_ID == id).Delete();
-        }
     
 
         // Issue 9: the Admin's and the Manager's oversight of projects.

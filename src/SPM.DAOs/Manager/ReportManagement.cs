@@ -19,30 +19,11 @@ namespace SPM.DAOs.Manager
             this.ctx = ctx;
         }
 
-        public List<REPORT> GetAllReports()
-        {
-            return ctx.REPORTs.OrderBy(x => x.REPORT_ID).ToList();
-        }
-
-        public REPORT GetReportById(int id)
-        {
-            return ctx.REPORTs.FirstOrDefault(x => x.REPORT_ID == id);
-        }
-
         public int AddReport(REPORT item)
         {
             return ctx.InsertWithInt32Identity(item);
         }
 
-        public void UpdateReport(REPORT item)
-        {
-            ctx.Update(item);
-        }
-
-        public void DeleteReport(int id)
-        {
-            ctx.REPORTs.Where(x => x.REPORT_ID == id).Delete();
-        }
     
 
         // Issue 9: the reports that the Admin and the Manager read.

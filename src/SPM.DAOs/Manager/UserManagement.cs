@@ -19,11 +19,6 @@ namespace SPM.DAOs.Manager
             this.ctx = ctx;
         }
 
-        public List<USER> GetAllUsers()
-        {
-            return ctx.USERs.OrderBy(x => x.USER_ID).ToList();
-        }
-
         public USER GetUserById(int id)
         {
             return ctx.USERs.FirstOrDefault(x => x.USER_ID == id);
