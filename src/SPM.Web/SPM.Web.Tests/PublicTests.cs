@@ -86,6 +86,19 @@ namespace SPM.Web.Tests
         }
 
         [Fact]
+        public void OneAttributeChecksManyRequestsAtOnce()
+        {
+            var faculty = new FacultyOnlyAttribute_Accessor(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(new FacultyOnlyAttribute()));
+            string email = TestData.AddUser(TestData.Faculty).EMAIL;
+
+            var answers = new bool[200];
+            System.Threading.Tasks.Parallel.For(0, answers.Length, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = 12 },
+                i => answers[i] = faculty.AuthorizeCore(new FakeHttpContext(email)));
+
+            Assert.All(answers, Assert.True);
+        }
+
+        [Fact]
         public void TheHomePageListsTheEventsThatWereAdded()
         {
             string title = "Event " + Guid.NewGuid().ToString("N");

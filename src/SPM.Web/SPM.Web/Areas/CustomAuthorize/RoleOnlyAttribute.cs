@@ -28,7 +28,11 @@ namespace SPM.Web.Areas.CustomAuthorize
                 return false;
             }
             string email = httpContext.User.Identity.Name;
-            return ctx.USERs.Any(u => u.EMAIL == email && u.ROLE.ROLE_NAME == roleName);
+            // One instance of the attribute serves every request at once: each check has its own context.
+            using (var db = new SPMDataClassDataContext())
+            {
+                return db.USERs.Any(u => u.EMAIL == email && u.ROLE.ROLE_NAME == roleName);
+            }
         }
 
         protected override void HandleUnauthorizedRequest(AuthorizationContext filterContext)
