@@ -134,9 +134,9 @@ namespace SPM.DAOs.IManager
         void SetTeamLeader(int projectId, int userId);
 
         /// <summary>
-        /// Moves the student's membership to another project, as a member.
+        /// Moves the student's membership in one project's team to another project, as a member.
         /// </summary>
-        void MoveTeamMember(int userId, int projectId);
+        void MoveTeamMember(int userId, int fromProjectId, int projectId);
 
         /// <summary>
         /// Deletes the membership.

@@ -211,9 +211,9 @@ namespace SPM.DAOs.Manager
             ctx.TEAM_ROLEs.Where(t => t.PROJECT_ID == projectId).Set(t => t.IS_LEADER, t => t.USER_ID == userId).Update();
         }
 
-        public void MoveTeamMember(int userId, int projectId)
+        public void MoveTeamMember(int userId, int fromProjectId, int projectId)
         {
-            ctx.TEAM_ROLEs.Where(t => t.USER_ID == userId).Set(t => t.PROJECT_ID, projectId).Set(t => t.IS_LEADER, false).Update();
+            ctx.TEAM_ROLEs.Where(t => t.USER_ID == userId && t.PROJECT_ID == fromProjectId).Set(t => t.PROJECT_ID, projectId).Set(t => t.IS_LEADER, false).Update();
         }
 
         public void DeleteTeamRole(int id)

@@ -143,6 +143,15 @@ namespace SPM.Web.Tests
         {
             int a = AddProject(), b = AddProject();
             int[] teamA = NewTeam(a, 2), teamB = NewTeam(b, 1);
+            int c, d;
+            using (var ctx = new SPMDataClassDataContext())
+            {
+                // Both movers also lead a project of their own, as after the Student area's Create.
+                var projects = new SPM.DAOs.Manager.ProjectManagement(ctx);
+                int deadline = ctx.PROJECTs.First(p => p.PROJECT_ID == a).DEADLINE_ID;
+                c = projects.AddProjectWithLeader(new PROJECT { PROJECT_NAME = "C" + a, TYPE_ID = 1, DEADLINE_ID = deadline, STATUS_ID = 1 }, teamA[1]);
+                d = projects.AddProjectWithLeader(new PROJECT { PROJECT_NAME = "D" + b, TYPE_ID = 1, DEADLINE_ID = deadline, STATUS_ID = 1 }, teamB[1]);
+            }
 
             var leader = (ViewResult)Admin().ChangeMemberOtherTeam(new ChangeMembers { lead1 = a.ToString(), lead2 = b.ToString(), memberChange1 = teamA[0].ToString() });
             Assert.False(leader.ViewData.ModelState.IsValid);
@@ -156,6 +165,8 @@ namespace SPM.Web.Tests
             Admin().ChangeMemberOtherTeam(new ChangeMembers { lead1 = a.ToString(), lead2 = b.ToString(), memberChange1 = teamA[2].ToString(), memberChange2 = teamB[1].ToString() });
             Assert.Equal(new[] { teamA[0], teamB[1] }, Team(a).Keys.OrderBy(k => k));
             Assert.Equal(3, Team(b).Count);
+            Assert.True(Team(c)[teamA[1]]);
+            Assert.True(Team(d)[teamB[1]]);
         }
 
         [Fact]

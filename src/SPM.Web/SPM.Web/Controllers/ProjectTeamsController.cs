@@ -108,10 +108,10 @@ namespace SPM.Web.Controllers
                 TeamFillChangeMembers(cm);
                 return View(cm);
             }
-            TeamProjects.MoveTeamMember(member1, to);
+            TeamProjects.MoveTeamMember(member1, from, to);
             if (member2 != 0)
             {
-                TeamProjects.MoveTeamMember(member2, from);
+                TeamProjects.MoveTeamMember(member2, to, from);
             }
             SetNotification("The member has moved to the other team.", NotificationEnumeration.Success);
             return RedirectToAction("IndexListTeamMembers");
