@@ -227,6 +227,21 @@ namespace SPM.Web.Tests
             Assert.Equal("the plan", File.ReadAllText(Path.Combine(UploadRoot, "App_Data/Uploads", page.detaisProject.uploadFile)));
             var download = (FilePathResult)controller.Download(project.PROJECT_ID);
             Assert.Equal("plan.txt", download.FileDownloadName);
+
+            // The mentor gets the same bytes; a faculty member with no link to the project gets nothing.
+            USER mentor = TestData.AddUser(TestData.Faculty), stranger = TestData.AddUser(TestData.Faculty);
+            using (var ctx = new SPMDataClassDataContext())
+            {
+                ctx.Insert(new MENTOR { PROJECT_ID = project.PROJECT_ID, MENTOR_ONE = mentor.USER_ID });
+            }
+            Func<USER, ActionResult> facultyDownload = user =>
+            {
+                var faculty = new SPM.Web.Areas.Faculty.Controllers.ProjectController();
+                faculty.ControllerContext = new ControllerContext(new ServerHttpContext(user.EMAIL), new RouteData(), faculty);
+                return faculty.Download(project.PROJECT_ID);
+            };
+            Assert.Equal("the plan", File.ReadAllText(((FilePathResult)facultyDownload(mentor)).FileName));
+            Assert.IsType<HttpNotFoundResult>(facultyDownload(stranger));
         }
 
         [Fact]

@@ -1,7 +1,9 @@
 using System;
+using System.IO;
 using System.Security.Cryptography;
 using System.Web.Mvc;
 using System.Web.Security;
+using SPM.Entities;
 using SPM.Entities.Utils;
 
 namespace SPM.Web.Controllers
@@ -12,6 +14,8 @@ namespace SPM.Web.Controllers
     /// </summary>
     public class BaseController : Controller
     {
+        protected const string UploadFolder = "~/App_Data/Uploads";
+
         /// <summary>
         /// Stores a message for the next page that the layout renders.
         /// </summary>
@@ -28,6 +32,20 @@ namespace SPM.Web.Controllers
         protected string ComputeHash(string input, HashAlgorithm algorithm)
         {
             return HashHelper.ComputeHash(input, algorithm);
+        }
+
+        /// <summary>
+        /// Sends the document uploaded for the project (App_Data is not served); 404 when
+        /// there is no project or no document.
+        /// </summary>
+        protected ActionResult UploadedDocument(PROJECT item)
+        {
+            string path = item == null || string.IsNullOrEmpty(item.UPLOAD_FILE) ? null : Path.Combine(Server.MapPath(UploadFolder), item.UPLOAD_FILE);
+            if (path == null || !System.IO.File.Exists(path))
+            {
+                return HttpNotFound();
+            }
+            return File(path, "application/octet-stream", item.UPLOAD_FILE.Substring(item.UPLOAD_FILE.IndexOf('_') + 1));
         }
 
         /// <summary>

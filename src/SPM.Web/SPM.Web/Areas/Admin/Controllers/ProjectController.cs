@@ -184,6 +184,14 @@ namespace SPM.Web.Areas.Admin.Controllers
         }
 
         /// <summary>
+        /// Sends the document uploaded for the project.
+        /// </summary>
+        public ActionResult Download(int id)
+        {
+            return UploadedDocument(proManagement.GetProjectById(id));
+        }
+
+        /// <summary>
         /// Adds the signed-in Admin's comment to the project of the route's id; a blank one is
         /// answered on the page.
         /// </summary>

@@ -115,6 +115,14 @@ namespace SPM.Web.Areas.Faculty.Controllers
         }
 
         /// <summary>
+        /// Sends the document uploaded for the project to its mentors and the members allowed to comment on it.
+        /// </summary>
+        public ActionResult Download(int id)
+        {
+            return UploadedDocument(MayComment(CurrentUser().USER_ID, id) ? proManagement.GetProjectById(id) : null);
+        }
+
+        /// <summary>
         /// Adds a comment to the project shown by PostCommentFunction.
         /// </summary>
         [HttpPost]

@@ -193,6 +193,14 @@ namespace SPM.Web.Areas.Manager.Controllers
         }
 
         /// <summary>
+        /// Sends the document uploaded for the project of the department.
+        /// </summary>
+        public ActionResult Download(int id)
+        {
+            return UploadedDocument(MyProject(id));
+        }
+
+        /// <summary>
         /// Adds the signed-in manager's comment to the department's project of the route's id;
         /// a blank one is answered on the page.
         /// </summary>

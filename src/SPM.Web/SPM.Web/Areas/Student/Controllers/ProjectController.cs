@@ -23,7 +23,6 @@ namespace SPM.Web.Areas.Student.Controllers
     public class ProjectController : BaseController
     {
         private const int ClosedStatus = 4;
-        private const string UploadFolder = "~/App_Data/Uploads";
 
         private SPMDataClassDataContext ctx;
         private IUserManagement userManager;
@@ -228,17 +227,7 @@ namespace SPM.Web.Areas.Student.Controllers
         public ActionResult Download(int id)
         {
             PROJECT item = proManager.GetProjectOfStudent(id, CurrentUser().USER_ID);
-            if (item == null || string.IsNullOrEmpty(item.UPLOAD_FILE))
-            {
-                return NotFound();
-            }
-            string path = Path.Combine(Server.MapPath(UploadFolder), item.UPLOAD_FILE);
-            if (!System.IO.File.Exists(path))
-            {
-                return NotFound();
-            }
-            string name = item.UPLOAD_FILE.Substring(item.UPLOAD_FILE.IndexOf('_') + 1);
-            return File(path, "application/octet-stream", name);
+            return item == null ? NotFound() : UploadedDocument(item);
         }
 
         /// <summary>
