@@ -31,6 +31,15 @@ namespace SPM.Web.Tests
             return HashHelper.ComputeHash(password, new SHA256Managed());
         }
 
+        /// <summary>
+        /// Whether the user's stored hash is a salted one of this password, not its plain digest.
+        /// </summary>
+        private static bool StoredSalted(int userId, string password)
+        {
+            string stored = StoredHash(userId);
+            return stored != Hash(password) && HashHelper.VerifyPassword(password, stored);
+        }
+
         private static UserController_Accessor Public()
         {
             var controller = new UserController();
@@ -62,7 +71,7 @@ namespace SPM.Web.Tests
                 .Select(File.ReadAllText).Single(text => text.Contains(user.EMAIL));
             string password = Regex.Match(mail, @"password is: (\w+)").Groups[1].Value;
             Assert.Matches("^[a-z]{8}[0-9]{2}$", password);
-            Assert.Equal(Hash(password), StoredHash(user.USER_ID));
+            Assert.True(StoredSalted(user.USER_ID, password));
         }
 
         [Fact]
@@ -76,7 +85,7 @@ namespace SPM.Web.Tests
 
             var good = (RedirectToRouteResult)Student(user.EMAIL).ChangePass(new SPM.Web.Areas.Student.Models.ChangePasswordModel { OldPassword = "old-pass", NewPassword = "new-pass", ConfirmPassword = "new-pass" });
             Assert.Equal("Index", good.RouteValues["action"]);
-            Assert.Equal(Hash("new-pass"), StoredHash(user.USER_ID));
+            Assert.True(StoredSalted(user.USER_ID, "new-pass"));
         }
 
         [Fact]

@@ -105,7 +105,8 @@ namespace SPM.Web.Tests
             using (var ctx = new SPMDataClassDataContext())
             {
                 USER user = ctx.USERs.Single(u => u.EMAIL == email);
-                Assert.Equal(new object[] { 3, 2, 2, HashHelper.ComputeHash("pass1234", new SHA256Managed()) }, new object[] { user.ROLE_ID, user.DEPARTMENT_ID, user.PROGRAM_ID, user.PASSWORD });
+                Assert.Equal(new object[] { 3, 2, 2, true }, new object[] { user.ROLE_ID, user.DEPARTMENT_ID, user.PROGRAM_ID, HashHelper.VerifyPassword("pass1234", user.PASSWORD) });
+                Assert.NotEqual(HashHelper.ComputeHash("pass1234", new SHA256Managed()), user.PASSWORD);
                 id = user.USER_ID;
             }
             Assert.Equal(email, ((_UserDetailModel)((ViewResult)Admin().Detail(id)).Model).email);
@@ -195,7 +196,8 @@ namespace SPM.Web.Tests
             using (var ctx = new SPMDataClassDataContext())
             {
                 USER added = ctx.USERs.Single(u => u.EMAIL == good);
-                Assert.Equal(new object[] { "Imported One", 4, HashHelper.ComputeHash("pass1234", new SHA256Managed()) }, new object[] { added.FULLNAME, added.ROLE_ID, added.PASSWORD });
+                Assert.Equal(new object[] { "Imported One", 4, true }, new object[] { added.FULLNAME, added.ROLE_ID, HashHelper.VerifyPassword("pass1234", added.PASSWORD) });
+                Assert.NotEqual(HashHelper.ComputeHash("pass1234", new SHA256Managed()), added.PASSWORD);
                 Assert.False(ctx.USERs.Any(u => u.FULLNAME == "Imported Bad"));
             }
 

@@ -17,10 +17,11 @@ namespace SPM.Web.Tests
     /// </summary>
     public class FacultyProjectTests
     {
-        private static ProjectController_Accessor NewController(USER user)
+        private static ProjectController_Accessor NewController(USER user, int routeId = 0)
         {
             var controller = new ProjectController();
             FakeHttpContext.Attach(controller, user.EMAIL);
+            controller.RouteData.Values["id"] = routeId.ToString();
             return new ProjectController_Accessor(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(controller));
         }
 
@@ -88,18 +89,19 @@ namespace SPM.Web.Tests
             {
                 permissionId = ctx.InsertWithInt32Identity(new PERMISSION_COMMENT { PROJECT_ID = permitted.PROJECT_ID, USER_ID = faculty.USER_ID });
             }
-            ProjectController_Accessor accessor = NewController(faculty);
+            ProjectController_Accessor accessor = NewController(faculty, mentored.PROJECT_ID);
             Func<int, int> comments = id => { using (var ctx = new SPMDataClassDataContext()) { return ctx.COMMENTs.Count(c => c.PROJECT_ID == id); } };
 
             var page = (CommentViewModelFaculty)((ViewResult)accessor.PostCommentFunction(mentored.PROJECT_ID)).Model;
             Assert.Equal(mentored.PROJECT_NAME, page.detaisProject.projectName);
+            accessor.PostCommentFunction(permitted.PROJECT_ID);
             Assert.IsType<RedirectToRouteResult>(accessor.PostComment(new PostCommentFacultyModel { commentContent = "Good start" }));
             var blank = (ViewResult)accessor.PostComment(new PostCommentFacultyModel { commentContent = " " });
             Assert.False(blank.ViewData.ModelState.IsValid);
             Assert.Equal(1, comments(mentored.PROJECT_ID));
             Assert.Equal("Good start", ((CommentViewModelFaculty)((ViewResult)accessor.PostCommentFunction(mentored.PROJECT_ID)).Model).listListComment.Single().commentContent);
 
-            accessor = NewController(faculty);
+            accessor = NewController(faculty, permitted.PROJECT_ID);
             var allowed = (List<SelectProjectByFacultyEmailModel>)((PartialViewResult)accessor.ListProjectForComment()).Model;
             Assert.Equal(new[] { permitted.PROJECT_ID }, allowed.Select(p => p.pId));
             accessor.PostCommentFunction(permitted.PROJECT_ID);
@@ -120,21 +122,28 @@ namespace SPM.Web.Tests
         public void OnlyAMentorChangesTheStatusOfTheProjectShown()
         {
             USER mentor = TestData.AddUser(TestData.Faculty), commenter = TestData.AddUser(TestData.Faculty);
-            PROJECT project = AddProject(NewName(), "a", null, mentor);
+            PROJECT project = AddProject(NewName(), "a", null, mentor), second = AddProject(NewName(), "b", null, mentor);
             using (var ctx = new SPMDataClassDataContext())
             {
                 ctx.Insert(new PERMISSION_COMMENT { PROJECT_ID = project.PROJECT_ID, USER_ID = commenter.USER_ID });
             }
             Func<int> status = () => { using (var ctx = new SPMDataClassDataContext()) { return ctx.PROJECTs.Single(p => p.PROJECT_ID == project.PROJECT_ID).STATUS_ID; } };
+            var action = typeof(ProjectController).GetMethod("GetProjectStatusChanged");
+            Assert.True(action.IsDefined(typeof(HttpPostAttribute), false) && action.IsDefined(typeof(ValidateAntiForgeryTokenAttribute), false));
             Func<JsonResult, bool> success = r => (bool)r.Data.GetType().GetProperty("success").GetValue(r.Data, null);
 
-            ProjectController_Accessor accessor = NewController(mentor);
+            ProjectController_Accessor accessor = NewController(mentor, project.PROJECT_ID);
             accessor.PostCommentFunction(project.PROJECT_ID);
+            accessor.PostCommentFunction(second.PROJECT_ID);
             Assert.True(success(accessor.GetProjectStatusChanged(3)));
             Assert.Equal(3, status());
+            using (var ctx = new SPMDataClassDataContext())
+            {
+                Assert.Equal(1, ctx.PROJECTs.Single(p => p.PROJECT_ID == second.PROJECT_ID).STATUS_ID);
+            }
             Assert.False(success(accessor.GetProjectStatusChanged(99)));
 
-            ProjectController_Accessor other = NewController(commenter);
+            ProjectController_Accessor other = NewController(commenter, project.PROJECT_ID);
             Assert.False(success(other.GetProjectStatusChanged(2)));
             other.PostCommentFunction(project.PROJECT_ID);
             Assert.False(success(other.GetProjectStatusChanged(2)));

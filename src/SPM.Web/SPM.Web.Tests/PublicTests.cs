@@ -37,9 +37,15 @@ namespace SPM.Web.Tests
             Assert.Equal("Student", result.RouteValues["area"]);
             Assert.Equal("Home", result.RouteValues["controller"]);
             Assert.NotNull(context.Response.Cookies[System.Web.Security.FormsAuthentication.FormsCookieName]);
+            using (var ctx = new SPMDataClassDataContext())
+            {
+                Assert.NotEqual(student.PASSWORD, ctx.USERs.Single(u => u.USER_ID == student.USER_ID).PASSWORD);
+            }
 
             var back = (RedirectResult)accessor.LogIn(new LogInModel { email = student.EMAIL, pass = "right-pass" }, "/Student/Project/ListMyProjects");
             Assert.Equal("/Student/Project/ListMyProjects", back.Url);
+            var outside = (RedirectToRouteResult)accessor.LogIn(new LogInModel { email = student.EMAIL, pass = "right-pass" }, "/\\example.com");
+            Assert.Equal("Student", outside.RouteValues["area"]);
         }
 
         [Fact]

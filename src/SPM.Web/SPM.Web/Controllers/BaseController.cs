@@ -27,7 +27,8 @@ namespace SPM.Web.Controllers
         }
 
         /// <summary>
-        /// The hash of a password as the USER table stores it.
+        /// The unsalted hash of a password, as older USER rows store it; new passwords are stored
+        /// with HashHelper.HashPassword.
         /// </summary>
         protected string ComputeHash(string input, HashAlgorithm algorithm)
         {

@@ -8,6 +8,7 @@ using System.Web.Security;
 using SPM.DAOs.IManager;
 using SPM.DAOs.Manager;
 using SPM.Entities;
+using SPM.Entities.Utils;
 using SPM.Web.Helpers;
 using SPM.Web.Models;
 using SPM.Web.SettingProvider;
@@ -54,13 +55,18 @@ namespace SPM.Web.Controllers
                 return View(logInModel);
             }
             USER user = userManager.GetUserByEmail(logInModel.email);
-            if (user == null || user.PASSWORD != ComputeHash(logInModel.pass, new SHA256Managed()))
+            if (user == null || !HashHelper.VerifyPassword(logInModel.pass, user.PASSWORD))
             {
                 ModelState.AddModelError("", "The e-mail or the password is wrong.");
                 return View(logInModel);
             }
+            if (!user.PASSWORD.Contains("."))
+            {
+                user.PASSWORD = HashHelper.HashPassword(logInModel.pass);
+                userManager.UpdateUser(user);
+            }
             Response.Cookies.Add(FormsAuthentication.GetAuthCookie(user.EMAIL, false));
-            if (!string.IsNullOrEmpty(returnUrl) && returnUrl.StartsWith("/") && !returnUrl.StartsWith("//"))
+            if (Url.IsLocalUrl(returnUrl))
             {
                 return Redirect(returnUrl);
             }
@@ -100,7 +106,7 @@ namespace SPM.Web.Controllers
                 client.PickupDirectoryLocation = MailSettingProvider.PickupDirectory;
                 client.Send(message);
             }
-            user.PASSWORD = ComputeHash(password, new SHA256Managed());
+            user.PASSWORD = HashHelper.HashPassword(password);
             userManager.UpdateUser(user);
             SetNotification("A new password was mailed to " + user.EMAIL + ".", NotificationEnumeration.Success, false);
             return RedirectToAction("LogIn");
@@ -116,8 +122,7 @@ namespace SPM.Web.Controllers
         [HttpPost]
         public ActionResult ChangePass(ChangePasswordModel cpmodel)
         {
-            if (!AccountHelper.ChangePassword(userManager, User.Identity.Name, ComputeHash(cpmodel.OldPassword, new SHA256Managed()),
-                ComputeHash(cpmodel.NewPassword, new SHA256Managed()), ModelState))
+            if (!AccountHelper.ChangePassword(userManager, User.Identity.Name, cpmodel.OldPassword, cpmodel.NewPassword, ModelState))
             {
                 return View(cpmodel);
             }

@@ -2,6 +2,7 @@ using System;
 using System.Web.Mvc;
 using SPM.DAOs.IManager;
 using SPM.Entities;
+using SPM.Entities.Utils;
 using SPM.Web.Areas.Student.Models;
 
 namespace SPM.Web.Helpers
@@ -13,22 +14,22 @@ namespace SPM.Web.Helpers
     public static class AccountHelper
     {
         /// <summary>
-        /// Stores the new password hash when the form is valid and the old hash matches the
-        /// user's; otherwise adds the error to the form and answers false.
+        /// Stores the new password's salted hash when the form is valid and the old password matches
+        /// the user's; otherwise adds the error to the form and answers false.
         /// </summary>
-        public static bool ChangePassword(IUserManagement userManager, string email, string oldHash, string newHash, ModelStateDictionary modelState)
+        public static bool ChangePassword(IUserManagement userManager, string email, string oldPassword, string newPassword, ModelStateDictionary modelState)
         {
             if (!modelState.IsValid)
             {
                 return false;
             }
             USER user = userManager.GetUserByEmail(email);
-            if (user == null || user.PASSWORD != oldHash)
+            if (user == null || !HashHelper.VerifyPassword(oldPassword, user.PASSWORD))
             {
                 modelState.AddModelError("OldPassword", "The old password is wrong.");
                 return false;
             }
-            user.PASSWORD = newHash;
+            user.PASSWORD = HashHelper.HashPassword(newPassword);
             userManager.UpdateUser(user);
             return true;
         }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Security.Cryptography;
 using System.Text.RegularExpressions;
 using System.Web;
 using System.Web.Mvc;
@@ -10,6 +9,7 @@ using SPM.DAOs.IManager;
 using SPM.DAOs.Manager;
 using SPM.Entities;
 using SPM.Entities.Caching;
+using SPM.Entities.Utils;
 using SPM.Web.Areas.Admin.Models;
 using SPM.Web.Areas.Admin.Models.Import_Export_Data;
 using SPM.Web.Areas.CustomAuthorize;
@@ -54,8 +54,7 @@ namespace SPM.Web.Areas.Admin.Controllers
         [HttpPost]
         public ActionResult ChangePass(ChangePasswordModel cpmodel)
         {
-            if (!AccountHelper.ChangePassword(userManager, User.Identity.Name, ComputeHash(cpmodel.OldPassword, new SHA256Managed()),
-                ComputeHash(cpmodel.NewPassword, new SHA256Managed()), ModelState))
+            if (!AccountHelper.ChangePassword(userManager, User.Identity.Name, cpmodel.OldPassword, cpmodel.NewPassword, ModelState))
             {
                 return View(cpmodel);
             }
@@ -179,7 +178,7 @@ namespace SPM.Web.Areas.Admin.Controllers
                 WORKPLACE = user.workPlace,
                 EMAIL = user.email.Trim(),
                 PHONE = user.phoneNumber,
-                PASSWORD = ComputeHash(user.password, new SHA256Managed()),
+                PASSWORD = HashHelper.HashPassword(user.password),
                 ROLE_ID = roleId.Value,
                 DEPARTMENT_ID = ParseId(user.departmentName),
                 PROGRAM_ID = ParseId(user.programName),
@@ -446,7 +445,7 @@ namespace SPM.Web.Areas.Admin.Controllers
                     WORKPLACE = user.workPlace,
                     EMAIL = user.email,
                     PHONE = user.phoneNumber,
-                    PASSWORD = ComputeHash(user.passWord, new SHA256Managed()),
+                    PASSWORD = HashHelper.HashPassword(user.passWord),
                     ROLE_ID = user.roleId,
                     DEPARTMENT_ID = user.departmentId,
                     PROGRAM_ID = user.programId

@@ -21,7 +21,6 @@ namespace SPM.Web.Areas.Faculty.Controllers
     [FacultyOnly]
     public class ProjectController : BaseController
     {
-        private const string ProjectKey = "Faculty.ProjectId";
         private const string DuplicationKey = "Faculty.Duplication";
 
         private IUserManagement userManager;
@@ -110,7 +109,6 @@ namespace SPM.Web.Areas.Faculty.Controllers
                 SetNotification("You may not open this project.", NotificationEnumeration.Error);
                 return RedirectToAction("Index2");
             }
-            Session[ProjectKey] = id;
             return View(CommentModel(id, user.USER_ID));
         }
 
@@ -123,12 +121,12 @@ namespace SPM.Web.Areas.Faculty.Controllers
         }
 
         /// <summary>
-        /// Adds a comment to the project shown by PostCommentFunction.
+        /// Adds a comment to the project of the route's id, the page the form was posted from.
         /// </summary>
         [HttpPost]
         public ActionResult PostComment([Bind(Prefix = "postCommentModel")] PostCommentFacultyModel pcm)
         {
-            int? id = Session[ProjectKey] as int?;
+            int? id = RouteProjectId();
             USER user = CurrentUser();
             if (id == null || !MayComment(user.USER_ID, id.Value))
             {
@@ -157,18 +155,29 @@ namespace SPM.Web.Areas.Faculty.Controllers
         }
 
         /// <summary>
-        /// Sets the status of the project shown, for its mentor.
+        /// Sets the status of the project of the route's id (the page shown), for its mentor.
         /// </summary>
+        [HttpPost]
+        [ValidateAntiForgeryToken]
         public JsonResult GetProjectStatusChanged(int statusId)
         {
-            int? id = Session[ProjectKey] as int?;
+            int? id = RouteProjectId();
             STATUS status = ctx.STATUSs.FirstOrDefault(s => s.STATUS_ID == statusId);
             if (id == null || status == null || !IsMentor(CurrentUser().USER_ID, id.Value))
             {
-                return Json(new { success = false, message = "You may not change the status of this project." }, JsonRequestBehavior.AllowGet);
+                return Json(new { success = false, message = "You may not change the status of this project." });
             }
             ctx.PROJECTs.Where(p => p.PROJECT_ID == id.Value).Set(p => p.STATUS_ID, statusId).Update();
-            return Json(new { success = true, message = "The status is now " + status.STATUS_NAME + "." }, JsonRequestBehavior.AllowGet);
+            return Json(new { success = true, message = "The status is now " + status.STATUS_NAME + "." });
+        }
+
+        /// <summary>
+        /// The project id of the route, or null.
+        /// </summary>
+        private int? RouteProjectId()
+        {
+            int id;
+            return int.TryParse(Convert.ToString(RouteData.Values["id"]), out id) ? id : (int?)null;
         }
 
         /// <summary>

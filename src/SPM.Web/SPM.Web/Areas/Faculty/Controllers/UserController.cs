@@ -1,5 +1,4 @@
 using System;
-using System.Security.Cryptography;
 using System.Web.Mvc;
 using SPM.DAOs.IManager;
 using SPM.DAOs.Manager;
@@ -44,8 +43,7 @@ namespace SPM.Web.Areas.Faculty.Controllers
         [HttpPost]
         public ActionResult ChangePass(SPM.Web.Areas.Admin.Models.ChangePasswordModel cpmodel)
         {
-            if (!AccountHelper.ChangePassword(userManager, User.Identity.Name, ComputeHash(cpmodel.OldPassword, new SHA256Managed()),
-                ComputeHash(cpmodel.NewPassword, new SHA256Managed()), ModelState))
+            if (!AccountHelper.ChangePassword(userManager, User.Identity.Name, cpmodel.OldPassword, cpmodel.NewPassword, ModelState))
             {
                 return View(cpmodel);
             }
