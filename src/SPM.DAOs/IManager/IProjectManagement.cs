@@ -31,7 +31,7 @@ namespace SPM.DAOs.IManager
 
     
 
-        // Issue 9: the Admin's and the Manager's oversight of projects.
+        // The Admin's and the Manager's oversight of projects.
 
         /// <summary>
         /// The projects with their status, type and leader, newest first: of that PUBLISH_STATUS
@@ -66,7 +66,7 @@ namespace SPM.DAOs.IManager
         /// </summary>
         int AddComment(COMMENT item);
 
-        // Student area (issue 7)
+        // Student area
 
         /// <summary>
         /// The projects that the student made or is a team member of, newest first, with
@@ -90,7 +90,7 @@ namespace SPM.DAOs.IManager
         /// </summary>
         int AddProjectWithLeader(PROJECT item, int leaderId);
 
-        // Teams and comment permissions (issue 10). departmentId: the projects whose
+        // Teams and comment permissions. departmentId: the projects whose
         // DEADLINE.DEPARTMENT_ID it is; null: every project.
 
         /// <summary>

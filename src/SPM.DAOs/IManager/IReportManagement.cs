@@ -16,7 +16,7 @@ namespace SPM.DAOs.IManager
 
     
 
-        // Issue 9: the reports that the Admin and the Manager read.
+        // The reports that the Admin and the Manager read.
 
         /// <summary>
         /// The reports written by users of that role, newest first, with their author, progress and
@@ -31,7 +31,7 @@ namespace SPM.DAOs.IManager
         /// </summary>
         REPORT GetReportWithDetails(int id);
 
-        // Student area (issue 7)
+        // Student area
 
         /// <summary>
         /// The reports on the projects that the student made or is a team member of, newest

@@ -34,7 +34,7 @@ namespace SPM.DAOs.IManager
         /// </summary>
         USER GetUserByEmail(string email);
 
-        // Teams and comment permissions (issue 10). departmentId: users of that department; null: all.
+        // Teams and comment permissions. departmentId: users of that department; null: all.
 
         /// <summary>
         /// The students in no team, but the one of this id.

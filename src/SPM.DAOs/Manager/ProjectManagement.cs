@@ -41,7 +41,7 @@ namespace SPM.DAOs.Manager
 
     
 
-        // Issue 9: the Admin's and the Manager's oversight of projects.
+        // The Admin's and the Manager's oversight of projects.
 
         public List<PROJECT> SearchProjects(int? publishStatus, int? departmentId, string projectName, string statusName, string studentName)
         {
@@ -112,7 +112,7 @@ namespace SPM.DAOs.Manager
             return ctx.InsertWithInt32Identity(item);
         }
 
-        // Student area (issue 7)
+        // Student area
 
         public List<PROJECT> GetProjectsOfStudent(int userId)
         {
@@ -158,7 +158,7 @@ namespace SPM.DAOs.Manager
             return id;
         }
 
-        // Teams and comment permissions (issue 10).
+        // Teams and comment permissions.
 
         public List<PROJECT> GetProjectsOfDepartment(int? departmentId)
         {

@@ -26,7 +26,7 @@ namespace SPM.DAOs.Manager
 
     
 
-        // Issue 9: the reports that the Admin and the Manager read.
+        // The reports that the Admin and the Manager read.
 
         public List<REPORT> GetReportsByAuthorRole(int roleId, int? departmentId)
         {
@@ -55,7 +55,7 @@ namespace SPM.DAOs.Manager
                 .FirstOrDefault(r => r.REPORT_ID == id);
         }
 
-        // Student area (issue 7)
+        // Student area
 
         public List<REPORT> GetReportsOfStudent(int userId)
         {

@@ -44,7 +44,7 @@ namespace SPM.DAOs.Manager
             return ctx.USERs.LoadWith(u => u.ROLE).FirstOrDefault(u => u.EMAIL == email);
         }
 
-        // Teams and comment permissions (issue 10).
+        // Teams and comment permissions.
 
         public List<USER> GetStudentsNotInTeam(int exceptUserId, int? departmentId)
         {

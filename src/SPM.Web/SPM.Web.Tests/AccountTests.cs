@@ -14,7 +14,7 @@ using Xunit;
 namespace SPM.Web.Tests
 {
     /// <summary>
-    /// Issue 3: forgotten password, change password, update profile and user detail.
+    /// Forgotten password, change password, update profile and user detail.
     /// </summary>
     public class AccountTests
     {

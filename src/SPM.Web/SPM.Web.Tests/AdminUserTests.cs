@@ -19,7 +19,7 @@ using Xunit;
 namespace SPM.Web.Tests
 {
     /// <summary>
-    /// Issue 4: the Admin's users: create, edit, delete, search, detail and import from Excel.
+    /// The Admin's users: create, edit, delete, search, detail and import from Excel.
     /// </summary>
     public class AdminUserTests
     {

@@ -15,7 +15,7 @@ using ManagerMilestones = SPM.Web.Areas.Manager.Controllers.MilestoneController_
 namespace SPM.Web.Tests
 {
     /// <summary>
-    /// Issue 6: deadlines, milestones and mail reminder days (Admin and Manager), and the
+    /// Deadlines, milestones and mail reminder days (Admin and Manager), and the
     /// next milestone that students and mentors see.
     /// </summary>
     public class DeadlineTests

@@ -11,7 +11,7 @@ using Xunit;
 namespace SPM.Web.Tests
 {
     /// <summary>
-    /// Issue 5: the Admin manages the events that the public home page shows.
+    /// The Admin manages the events that the public home page shows.
     /// </summary>
     public class EventTests
     {

@@ -13,7 +13,7 @@ using Xunit;
 namespace SPM.Web.Tests
 {
     /// <summary>
-    /// Issue 8: the Faculty area's projects, comments, status, duplication check and reports.
+    /// The Faculty area's projects, comments, status, duplication check and reports.
     /// </summary>
     public class FacultyProjectTests
     {

@@ -12,7 +12,7 @@ using Xunit;
 namespace SPM.Web.Tests
 {
     /// <summary>
-    /// Issue 11: the Manager sets and removes the mentors of their department's projects.
+    /// The Manager sets and removes the mentors of their department's projects.
     /// </summary>
     public class MentorTests
     {

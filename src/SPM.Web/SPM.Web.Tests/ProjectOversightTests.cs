@@ -16,7 +16,7 @@ using ManagerProjectAccessor = SPM.Web.Areas.Manager.Controllers.ProjectControll
 namespace SPM.Web.Tests
 {
     /// <summary>
-    /// Issue 9: the Admin and the Manager oversee projects (publish, unpublish, delete, search,
+    /// The Admin and the Manager oversee projects (publish, unpublish, delete, search,
     /// comment, duplication, reports); the Manager only those of their department.
     /// </summary>
     public class ProjectOversightTests

@@ -13,7 +13,7 @@ using Xunit;
 namespace SPM.Web.Tests
 {
     /// <summary>
-    /// Issue 2: logging in and out, the role attributes and the public home page.
+    /// Logging in and out, the role attributes and the public home page.
     /// </summary>
     public class PublicTests
     {

@@ -12,7 +12,7 @@ using Xunit;
 namespace SPM.Web.Tests
 {
     /// <summary>
-    /// Issue 12: the Admin's statistics, the Admin's and the Manager's dashboards, the charts.
+    /// The Admin's statistics, the Admin's and the Manager's dashboards, the charts.
     /// </summary>
     public class StatisticsTests
     {

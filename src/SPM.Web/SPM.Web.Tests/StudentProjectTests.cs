@@ -17,7 +17,7 @@ using Xunit;
 namespace SPM.Web.Tests
 {
     /// <summary>
-    /// Issue 7: the student's projects (create, edit, search, upload), progress reports and
+    /// The student's projects (create, edit, search, upload), progress reports and
     /// published projects.
     /// </summary>
     public class StudentProjectTests

@@ -16,7 +16,7 @@ using ManagerProjectAccessor = SPM.Web.Areas.Manager.Controllers.ProjectControll
 namespace SPM.Web.Tests
 {
     /// <summary>
-    /// Issue 10: the Admin and the Manager set the project teams and who may comment.
+    /// The Admin and the Manager set the project teams and who may comment.
     /// </summary>
     public class TeamTests
     {
