@@ -105,7 +105,7 @@ namespace SPM.Web.Tests
             using (var ctx = new SPMDataClassDataContext())
             {
                 USER user = ctx.USERs.Single(u => u.EMAIL == email);
-                Assert.Equal(new object[] { 3, 2, 2, true }, new object[] { user.ROLE_ID, user.DEPARTMENT_ID, user.PROGRAM_ID, HashHelper.VerifyPassword("pass1234", user.PASSWORD) });
+                Assert.Equal(new object[] { TestData.Faculty, 2, 2, true }, new object[] { user.ROLE_ID, user.DEPARTMENT_ID, user.PROGRAM_ID, HashHelper.VerifyPassword("pass1234", user.PASSWORD) });
                 Assert.NotEqual(HashHelper.ComputeHash("pass1234", new SHA256Managed()), user.PASSWORD);
                 id = user.USER_ID;
             }
@@ -126,7 +126,7 @@ namespace SPM.Web.Tests
 
             Assert.IsType<RedirectToRouteResult>(Admin().Edit(edit));
             USER stored = Stored(user.USER_ID);
-            Assert.Equal(new object[] { "Edited", new DateTime(1999, 12, 31), "0900000001", 3, 3 }, new object[] { stored.FULLNAME, stored.BIRTHDAY, stored.PHONE, stored.ROLE_ID, stored.PROGRAM_ID });
+            Assert.Equal(new object[] { "Edited", new DateTime(1999, 12, 31), "0900000001", TestData.Faculty, 3 }, new object[] { stored.FULLNAME, stored.BIRTHDAY, stored.PHONE, stored.ROLE_ID, stored.PROGRAM_ID });
 
             edit.birthday = "1999-13-45";
             var bad = (ViewResult)Admin().Edit(edit);
@@ -196,12 +196,12 @@ namespace SPM.Web.Tests
             using (var ctx = new SPMDataClassDataContext())
             {
                 USER added = ctx.USERs.Single(u => u.EMAIL == good);
-                Assert.Equal(new object[] { "Imported One", 4, true }, new object[] { added.FULLNAME, added.ROLE_ID, HashHelper.VerifyPassword("pass1234", added.PASSWORD) });
+                Assert.Equal(new object[] { "Imported One", TestData.Student, true }, new object[] { added.FULLNAME, added.ROLE_ID, HashHelper.VerifyPassword("pass1234", added.PASSWORD) });
                 Assert.NotEqual(HashHelper.ComputeHash("pass1234", new SHA256Managed()), added.PASSWORD);
                 Assert.False(ctx.USERs.Any(u => u.FULLNAME == "Imported Bad"));
             }
 
-            Assert.False(((ViewResult)Admin().Import((System.Web.HttpPostedFileBase)null)).ViewData.ModelState.IsValid);
+            Assert.False(((ViewResult)Admin().Import(null)).ViewData.ModelState.IsValid);
             Assert.False(((ViewResult)Admin().Import(new FakePostedFile("users.xlsx", Encoding.UTF8.GetBytes("not a sheet")))).ViewData.ModelState.IsValid);
         }
     }

@@ -84,8 +84,7 @@ namespace SPM.Web.Tests
             Assert.False(admin.AuthorizeCore(new FakeHttpContext(email)));
             Assert.False(student.AuthorizeCore(new FakeHttpContext(null)));
 
-            var context = new FakeHttpContext(email);
-            var filterContext = new AuthorizationContext { HttpContext = context };
+            var filterContext = new AuthorizationContext { HttpContext = new FakeHttpContext(email) };
             admin.HandleUnauthorizedRequest(filterContext);
             var result = (RedirectToRouteResult)filterContext.Result;
             Assert.Equal("LogIn", result.RouteValues["action"]);

@@ -92,25 +92,25 @@ namespace SPM.Web.Tests
             Data d = NewData();
             StatisticsController_Accessor accessor = NewStatistics();
 
-            var students = (ProjectStatisticModels)((ViewResult)accessor.StatisticByProgressResult(new ProjectStatisticModels { code = d.Code, role = 4 })).Model;
+            var students = (ProjectStatisticModels)((ViewResult)accessor.StatisticByProgressResult(new ProjectStatisticModels { code = d.Code, role = TestData.Student })).Model;
             Assert.Equal(new[] { 0, 1, 1, 0 }, accessor.listPercentage);
             ProjectStatisticModels p1 = students.listReport.Single(r => r.projectID == d.P1);
             Assert.Equal("50-75%", p1.progress);
             Assert.Equal(new DateTime(2030, 2, 1), p1.latesReport);
             Assert.Null(students.listReport.Single(r => r.projectID == d.P3).progress);
-            accessor.StatisticByProgressResult(new ProjectStatisticModels { code = d.Code, role = 3 });
+            accessor.StatisticByProgressResult(new ProjectStatisticModels { code = d.Code, role = TestData.Faculty });
             Assert.Equal(new[] { 0, 0, 0, 1 }, accessor.listPercentage);
 
-            var detail = (ProjectStatisticModels)((ViewResult)accessor.StatisticByProgressDetail(d.P1, 4)).Model;
+            var detail = (ProjectStatisticModels)((ViewResult)accessor.StatisticByProgressDetail(d.P1, TestData.Student)).Model;
             Assert.Equal(d.Student.USER_ID, Assert.Single(detail.listReport).userID);
             var reports = (List<ListReportDetailModel>)((PartialViewResult)accessor.ListReportDetail(d.Student.USER_ID, d.P1)).Model;
             Assert.Equal(new[] { "50-75%", "0-25%" }, reports.Select(r => r.progress));
 
-            var blank = (ViewResult)NewStatistics().StatisticByProgress(new ProjectStatisticModels { code = "", role = 4 });
+            var blank = (ViewResult)NewStatistics().StatisticByProgress(new ProjectStatisticModels { code = "", role = TestData.Student });
             Assert.True(blank.ViewData.ModelState.ContainsKey("code"));
-            var shown = (RedirectToRouteResult)NewStatistics().StatisticByProgress(new ProjectStatisticModels { code = d.Code, role = 3 });
+            var shown = (RedirectToRouteResult)NewStatistics().StatisticByProgress(new ProjectStatisticModels { code = d.Code, role = TestData.Faculty });
             Assert.Equal("StatisticByProgressResult", shown.RouteValues["action"]);
-            Assert.IsType<RedirectToRouteResult>(NewStatistics().StatisticByProgressResult(new ProjectStatisticModels { code = "no such code", role = 4 }));
+            Assert.IsType<RedirectToRouteResult>(NewStatistics().StatisticByProgressResult(new ProjectStatisticModels { code = "no such code", role = TestData.Student }));
         }
 
         [Fact]
@@ -157,8 +157,7 @@ namespace SPM.Web.Tests
             Assert.Equal(new[] { 1, 2, 0, 0 }, Counts(dashboard, "Statuses"));
             Assert.Equal(new[] { 2, 0, 0, 1 }, Counts(dashboard, "Duplications"));
 
-            var adminAccessor = new HomeController_Accessor(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(new HomeController()));
-            ActionResult adminAfter = adminAccessor.Index();
+            ActionResult adminAfter = new HomeController_Accessor(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(new HomeController())).Index();
             Assert.Equal(new[] { 0, 1, 1, 0 }, Minus(Counts(adminAfter, "StudentReports"), Counts(adminBefore, "StudentReports")));
             Assert.Equal(new[] { 1, 2, 0, 0 }, Minus(Counts(adminAfter, "Statuses"), Counts(adminBefore, "Statuses")));
 

@@ -195,11 +195,11 @@ namespace SPM.Web.Controllers
         }
 
         /// <summary>
-        /// The students in no team, but sm (the leader already picked).
+        /// The students in no team, but leaderId (the leader already picked).
         /// </summary>
-        protected JsonResult TeamGetStudentsIsNotLead(int sm)
+        protected JsonResult TeamGetStudentsIsNotLead(int leaderId)
         {
-            List<SelectListItem> students = TeamUsers.GetStudentsNotInTeam(sm, TeamDepartmentId())
+            List<SelectListItem> students = TeamUsers.GetStudentsNotInTeam(leaderId, TeamDepartmentId())
                 .Select(u => new SelectListItem { Value = u.USER_ID.ToString(), Text = u.FULLNAME }).ToList();
             return Json(students, JsonRequestBehavior.AllowGet);
         }
@@ -276,14 +276,14 @@ namespace SPM.Web.Controllers
         }
 
         /// <summary>
-        /// The faculty members not yet allowed to comment on the project sm.
+        /// The faculty members not yet allowed to comment on the project projectId.
         /// </summary>
-        protected JsonResult TeamGetFacultyNotExistFromProject(int sm)
+        protected JsonResult TeamGetFacultyNotExistFromProject(int projectId)
         {
             List<SelectListItem> faculty = new List<SelectListItem>();
-            if (TeamProjects.GetProjectOfDepartment(sm, TeamDepartmentId()) != null)
+            if (TeamProjects.GetProjectOfDepartment(projectId, TeamDepartmentId()) != null)
             {
-                faculty = TeamUsers.GetFacultyNotPermitted(sm, TeamDepartmentId())
+                faculty = TeamUsers.GetFacultyNotPermitted(projectId, TeamDepartmentId())
                     .Select(u => new SelectListItem { Value = u.USER_ID.ToString(), Text = u.FULLNAME }).ToList();
             }
             return Json(faculty, JsonRequestBehavior.AllowGet);
@@ -326,18 +326,18 @@ namespace SPM.Web.Controllers
 
         protected ActionResult TeamSetPermissionComment<T>() where T : SetRoleCommentModel, new()
         {
-            var src = new T();
-            TeamFillSetPermissionComment(src);
-            return View(src);
+            var model = new T();
+            TeamFillSetPermissionComment(model);
+            return View(model);
         }
 
         /// <summary>
         /// Allows the faculty members SelectedItemId to comment on the project projectName (an id).
         /// </summary>
-        protected ActionResult TeamSetPermissionComment(SetRoleCommentModel src)
+        protected ActionResult TeamSetPermissionComment(SetRoleCommentModel model)
         {
-            PROJECT project = TeamProjects.GetProjectOfDepartment(src.projectName, TeamDepartmentId());
-            List<int> faculty = (src.SelectedItemId ?? new int[0]).Distinct().ToList();
+            PROJECT project = TeamProjects.GetProjectOfDepartment(model.projectName, TeamDepartmentId());
+            List<int> faculty = (model.SelectedItemId ?? new int[0]).Distinct().ToList();
             if (project == null)
             {
                 ModelState.AddModelError("projectName", "Pick a project");
@@ -356,8 +356,8 @@ namespace SPM.Web.Controllers
             }
             if (!ModelState.IsValid)
             {
-                TeamFillSetPermissionComment(src);
-                return View(src);
+                TeamFillSetPermissionComment(model);
+                return View(model);
             }
             foreach (int userId in faculty)
             {
@@ -455,10 +455,10 @@ namespace SPM.Web.Controllers
             ViewBag.Members = new MultiSelectList((List<SelectListItem>)TeamGetStudentsIsNotLead(leadMember.lId).Data, "Value", "Text", leadMember.SelectedItemId);
         }
 
-        protected void TeamFillSetPermissionComment(SetRoleCommentModel src)
+        protected void TeamFillSetPermissionComment(SetRoleCommentModel model)
         {
-            ViewBag.Projects = new SelectList(TeamProjects.GetProjectsOfDepartment(TeamDepartmentId()), "PROJECT_ID", "PROJECT_NAME", src.projectName);
-            ViewBag.Faculty = new MultiSelectList((List<SelectListItem>)TeamGetFacultyNotExistFromProject(src.projectName).Data, "Value", "Text", src.SelectedItemId);
+            ViewBag.Projects = new SelectList(TeamProjects.GetProjectsOfDepartment(TeamDepartmentId()), "PROJECT_ID", "PROJECT_NAME", model.projectName);
+            ViewBag.Faculty = new MultiSelectList((List<SelectListItem>)TeamGetFacultyNotExistFromProject(model.projectName).Data, "Value", "Text", model.SelectedItemId);
         }
     }
 }

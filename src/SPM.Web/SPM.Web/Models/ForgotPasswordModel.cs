@@ -4,8 +4,8 @@ using System.ComponentModel.DataAnnotations;
 namespace SPM.Web.Models
 {
     /// <summary>
-    /// The forgotten-password form: the account's e-mail and phone prove who asks;
-    /// Pass holds the new password that is mailed.
+    /// The forgotten-password form: the account's e-mail and phone prove who asks
+    /// for a new password, which is mailed.
     /// </summary>
     public class ForgotPasswordModel
     {

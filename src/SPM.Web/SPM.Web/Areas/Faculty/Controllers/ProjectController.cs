@@ -511,8 +511,7 @@ namespace SPM.Web.Areas.Faculty.Controllers
         private CommentViewModelFaculty CommentModel(int id, int userId)
         {
             PROJECT project = ctx.PROJECTs.LoadWith(p => p.PROJECT_TYPE).LoadWith(p => p.STATUS).First(p => p.PROJECT_ID == id);
-            bool isMentor = IsMentor(userId, id);
-            ViewBag.IsMentor = isMentor;
+            ViewBag.IsMentor = IsMentor(userId, id);
             ViewBag.ProjectId = id;
             ViewBag.Statuses = new SelectList(ctx.STATUSs.OrderBy(s => s.STATUS_ID).ToList(), "STATUS_ID", "STATUS_NAME", project.STATUS_ID);
             return new CommentViewModelFaculty

@@ -47,8 +47,7 @@ namespace SPM.Web.Areas.Manager.Controllers
         /// </summary>
         private PROJECT ProjectOfDepartment(int projectId)
         {
-            int department = ManagerDepartment();
-            return proManagement.GetProjectsForStatistic(null, department).FirstOrDefault(p => p.PROJECT_ID == projectId);
+            return proManagement.GetProjectsForStatistic(null, ManagerDepartment()).FirstOrDefault(p => p.PROJECT_ID == projectId);
         }
 
         /// <summary>
